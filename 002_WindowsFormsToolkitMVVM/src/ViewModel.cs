@@ -5,6 +5,10 @@ using System.Windows.Threading;
 using System.ComponentModel.DataAnnotations;
 
 namespace WindowsFormsToolkit.MVVM {
+    public abstract class ViewModel {
+        protected object model;
+    }
+
     public abstract class ViewModel<T>: ViewModel where T:class {
         public T Model {
             // Uses "as", so this returns null instead of throwing when the stored model is null or
